@@ -1,0 +1,8 @@
+using Pegasus.Common.Contracts.BaseDefinitions;
+
+namespace Pegasus.Common.Contracts.DataEngine
+{
+    public class ExperimentSignedEvent : SignedEvent, IExperimentSignedEvent
+    {
+    }
+}

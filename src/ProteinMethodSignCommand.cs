@@ -1,0 +1,7 @@
+using Pegasus.Common.Contracts.BaseDefinitions;
+namespace Pegasus.Common.Contracts.DataEngine
+{
+    public class ProteinMethodSignCommand : SignCommand, IProteinMethodSignCommand
+    {
+    }
+}
