@@ -502,4 +502,121 @@ namespace Pegasus.Common.Contracts.DataEngine
         bool IsSaved { get; set; }
         string Reason { get; set; }
     }
+
+    public interface ISignCommand : IMessage
+    {
+        Guid RecordId { get; set; }
+        string Signer { get; set; }
+        string Reason { get; set; }
+    }
+
+    public interface IVerifyCommand : IMessage
+    {
+        Guid RecordId { get; set; }
+    }
+
+    public interface ISignedEvent : IMessage
+    {
+        Guid RecordId { get; set; }
+        Guid EventId { get; set; }
+        byte[] Signature { get; set; }
+        DateTime SignedTime { get; set; }
+        string Reason { get; set; }
+        List<SignatureEntry> Signatures { get; set; }
+    }
+
+    public interface IVerifiedEvent : IMessage
+    {
+        Guid RecordId { get; set; }
+        ElectronicSignature ElectronicSignature { get; set; }
+    }
+
+    public interface ICustomMethodSignCommand : ISignCommand
+    {
+    }
+
+    public interface IDyeMethodSignCommand : ISignCommand
+    {
+    }
+
+    public interface IExperimentSignCommand : ISignCommand
+    {
+    }
+
+    public interface IProteinMethodSignCommand : ISignCommand
+    {
+    }
+
+    public interface ICustomMethodVerifyCommand : IVerifyCommand
+    {
+    }
+
+    public interface IDyeMethodVerifyCommand : IVerifyCommand
+    {
+    }
+
+    public interface IExperimentVerifyCommand : IVerifyCommand
+    {
+    }
+
+    public interface IProteinMethodVerifyCommand : IVerifyCommand
+    {
+    }
+
+    public interface ICustomMethodSignedEvent : ISignedEvent
+    {
+    }
+
+    public interface ICustomMethodSignatureImportedEvent : ISignedEvent
+    {
+    }
+
+    public interface IDyeMethodSignedEvent : ISignedEvent
+    {
+    }
+
+    public interface IExperimentSignedEvent : ISignedEvent
+    {
+    }
+
+    public interface IProteinMethodSignedEvent : ISignedEvent
+    {
+    }
+
+    public interface ICustomMethodVerifiedEvent : IVerifiedEvent
+    {
+    }
+
+    public interface IImportingCustomMethodVerifiedEvent : IVerifiedEvent
+    {
+    }
+
+    public interface IDyeMethodVerifiedEvent : IVerifiedEvent
+    {
+    }
+
+    public interface IExperimentVerifiedEvent : IVerifiedEvent
+    {
+    }
+
+    public interface IProteinMethodVerifiedEvent : IVerifiedEvent
+    {
+    }
+
+    public interface IMicroArrayQueryCommand : IMessage
+    {
+        Guid MicroArrayId { get; set; }
+    }
+
+    public interface IDyeQueryCommand : IMessage
+    {
+    }
+
+    public interface IExportSingleNEDFileEvent : IMessage
+    {
+    }
+
+    public interface IFileExportedEvent : IMessage
+    {
+    }
 }

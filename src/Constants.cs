@@ -1,0 +1,9 @@
+namespace Pegasus.Common.Constants
+{
+    /// <summary>
+    /// Which kind of database update a DatabaseUpdateEvent reports.
+    /// </summary>
+    public enum EnumDatabaseUpdateCategory
+    {
+    }
+}
