@@ -6,8 +6,8 @@ using Pegasus.Common.Contracts.DataEngine;
 namespace Example
 {
     /// <summary>
-    /// Builds a custom method, prints its result table's headers and one row, and hands the
-    /// method on in an add-or-update command.
+    /// Builds a custom method, prints its result table's headers and one row, hands the method
+    /// on in an add-or-update command, and reads a method's XML into a dictionary.
     /// </summary>
     public static class Program
     {
@@ -43,6 +43,13 @@ namespace Example
 
             IAddOrUpdateCustomMethodCommand command = new AddOrUpdateCustomMethodCommand { MethodId = Guid.NewGuid(), Method = data };
             Handle(command);
+
+            Dictionary<string, object> values = data.DicFromXml(
+                "<DOCUMENT><Method Version=\"2\"><ResultName>Conc</ResultName><Wavelength>260</Wavelength></Method></DOCUMENT>");
+            foreach (KeyValuePair<string, object> entry in values)
+            {
+                Console.WriteLine("XML:     " + entry.Key + " = " + entry.Value);
+            }
         }
 
         private static void Handle(IAddOrUpdateCustomMethodCommand command)

@@ -117,13 +117,16 @@ namespace Pegasus.Common.Contracts.DataEngine
         }
         /// <summary>
         /// Recurses depth-first and stores each element's InnerText, so a parent's value holds all
-        /// of its descendants' text run together. Text nodes are visited too and get added under
-        /// the name "#text", which throws on a second one.
+        /// of its descendants' text run together.
         /// </summary>
         private static void GetNodeValue(XmlNode node, Dictionary<string, object> m_values)
         {
             foreach (XmlNode childNode in node.ChildNodes)
             {
+                if (childNode.NodeType != XmlNodeType.Element)
+                {
+                    continue;
+                }
                 var key = childNode.Name;
                 var val = childNode.InnerText;
                 m_values.Add(key, val);

@@ -90,5 +90,21 @@ namespace Pegasus.Common.Contracts.DataEngine.Tests
             Assert.Equal(Double.MinValue, con);
             Assert.Equal(Double.MinValue, abs);
         }
+
+        [Fact]
+        public void DicFromXml_FlattensAttributesAndElementText()
+        {
+            Dictionary<string, object> values = new CustomMethodData().DicFromXml(
+                "<DOCUMENT><M a=\"1\"><ResultName>Conc</ResultName><Wl>260</Wl></M></DOCUMENT>");
+
+            Assert.Equal(new Dictionary<string, object> { { "a", "1" }, { "ResultName", "Conc" }, { "Wl", "260" } }, values);
+        }
+
+        [Fact]
+        public void DicFromXml_ThrowsOnARepeatedName()
+        {
+            Assert.Throws<ArgumentException>(() => new CustomMethodData().DicFromXml(
+                "<DOCUMENT><M><Wl>260</Wl><Wl>280</Wl></M></DOCUMENT>"));
+        }
     }
 }
