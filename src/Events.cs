@@ -426,8 +426,13 @@ namespace Pegasus.Common.Contracts.DataEngine
     /// <summary>
     /// Event definition containing the result of setting system setting data base.
     /// </summary>
-    public class SystemSetingSaveReturnEvent : Message, ISystemSettingSaveCommand
+    public class SystemSetingSaveReturnEvent : Message, ISystemSettingSaveReturnEvent
     {
+        /// <summary>
+        /// Indicates the setting data is saved
+        /// </summary>
+        public bool IsSaved { get; set; }
+
         /// <summary>
         /// setting data
         /// </summary>
