@@ -89,8 +89,9 @@ namespace Pegasus.Common.Contracts.DataEngine
         }
 
         /// <summary>
-        /// Flattens the children of the DOCUMENT root into one dictionary, holding both the
-        /// attributes and the element text. Keys must be unique across the whole tree.
+        /// Flattens the elements below the DOCUMENT root into one dictionary, holding each
+        /// element's text under its name and the attributes of the root's children. Keys must be
+        /// unique across the whole tree.
         /// Dictionary.Add throws on a repeated name, including a child that has the same name as an
         /// attribute.
         /// </summary>
@@ -106,6 +107,11 @@ namespace Pegasus.Common.Contracts.DataEngine
             // throws a NullReferenceException.
             foreach (XmlNode node in xmlDoc.SelectSingleNode("DOCUMENT").ChildNodes)
             {
+                if (node.NodeType != XmlNodeType.Element)
+                {
+                    continue;
+                }
+                m_values.Add(node.Name, node.InnerText);
                 //获取属性
                 foreach (XmlAttribute xa in node.Attributes)
                 {

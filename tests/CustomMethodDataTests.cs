@@ -97,7 +97,16 @@ namespace Pegasus.Common.Contracts.DataEngine.Tests
             Dictionary<string, object> values = new CustomMethodData().DicFromXml(
                 "<DOCUMENT><M a=\"1\"><ResultName>Conc</ResultName><Wl>260</Wl></M></DOCUMENT>");
 
-            Assert.Equal(new Dictionary<string, object> { { "a", "1" }, { "ResultName", "Conc" }, { "Wl", "260" } }, values);
+            Assert.Equal(new Dictionary<string, object> { { "M", "Conc260" }, { "a", "1" }, { "ResultName", "Conc" }, { "Wl", "260" } }, values);
+        }
+
+        [Fact]
+        public void DicFromXml_KeysTheRootsOwnTextElementsAndSkipsComments()
+        {
+            Dictionary<string, object> values = new CustomMethodData().DicFromXml(
+                "<DOCUMENT><!-- units --><ResultName>Conc</ResultName><Wl>260</Wl></DOCUMENT>");
+
+            Assert.Equal(new Dictionary<string, object> { { "ResultName", "Conc" }, { "Wl", "260" } }, values);
         }
 
         [Fact]
