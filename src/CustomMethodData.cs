@@ -133,9 +133,7 @@ namespace Pegasus.Common.Contracts.DataEngine
                 {
                     continue;
                 }
-                var key = childNode.Name;
-                var val = childNode.InnerText;
-                m_values.Add(key, val);
+                m_values.Add(childNode.Name, childNode.InnerText);
                 GetNodeValue(childNode, m_values);
             }
         }
