@@ -97,7 +97,7 @@ namespace Pegasus.Common.Contracts.DataEngine
         /// </summary>
         public Dictionary<string, object> DicFromXml(string xml)
         {
-            Dictionary<string, object> m_values = new Dictionary<string, object>();
+            Dictionary<string, object> values = new Dictionary<string, object>();
             XmlDocument xmlDoc = new XmlDocument();
             // With no resolver, external entities and DTD references are not fetched while the XML
             // loads.
@@ -111,21 +111,21 @@ namespace Pegasus.Common.Contracts.DataEngine
                 {
                     continue;
                 }
-                m_values.Add(node.Name, node.InnerText);
+                values.Add(node.Name, node.InnerText);
                 //获取属性
                 foreach (XmlAttribute xa in node.Attributes)
                 {
-                    m_values.Add(xa.Name, xa.Value);
+                    values.Add(xa.Name, xa.Value);
                 }
-                GetNodeValue(node, m_values);
+                GetNodeValue(node, values);
             }
-            return m_values;
+            return values;
         }
         /// <summary>
         /// Recurses depth-first and stores each element's InnerText, so a parent's value holds all
         /// of its descendants' text run together.
         /// </summary>
-        private static void GetNodeValue(XmlNode node, Dictionary<string, object> m_values)
+        private static void GetNodeValue(XmlNode node, Dictionary<string, object> values)
         {
             foreach (XmlNode childNode in node.ChildNodes)
             {
@@ -133,8 +133,8 @@ namespace Pegasus.Common.Contracts.DataEngine
                 {
                     continue;
                 }
-                m_values.Add(childNode.Name, childNode.InnerText);
-                GetNodeValue(childNode, m_values);
+                values.Add(childNode.Name, childNode.InnerText);
+                GetNodeValue(childNode, values);
             }
         }
         /// <summary>
