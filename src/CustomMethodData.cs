@@ -37,22 +37,21 @@ namespace Pegasus.Common.Contracts.DataEngine
             {
                 List<string> columnNames = new List<string>();
 
-                CustomMethodParametersInfo method = this.Method;
                 // Null Method gives an empty column list, while GetSampleAnalysisResult still adds
                 // two values, so the row can hold more cells than there are headers.
                 if (this.Method != null)
                 {
-                    string customMethodUnitString = MeasurementTableRowProcessor.GetCustomMethodUnitsEnumString(method.ResultUnits);
+                    string customMethodUnitString = MeasurementTableRowProcessor.GetCustomMethodUnitsEnumString(this.Method.ResultUnits);
                     // A header is the result name followed by the unit text in brackets, e.g.
                     // "Conc (mg/L)".
-                    string resultName = method.ResultName + " (" + customMethodUnitString + ")";
+                    string resultName = this.Method.ResultName + " (" + customMethodUnitString + ")";
                     columnNames.Add(resultName);
 
                     // The second column is the equation name when an equation is set, and
                     // otherwise "A(wavelength)", e.g. "A(260)".
-                    if (method.AnalysisEquation != null)
+                    if (this.Method.AnalysisEquation != null)
                     {
-                        columnNames.Add(method.AnalysisEquation.EquationName);
+                        columnNames.Add(this.Method.AnalysisEquation.EquationName);
                     }
                     else
                     {
